@@ -49,5 +49,35 @@ namespace Security.Tests
 
             Assert.False(CheckData("A payload of our own"));
         }
+
+        /// <summary>
+        /// The rows differ only in their last byte, so Compare must read all 32 bytes.
+        /// </summary>
+        [Theory]
+        [InlineData(new[] { 10 }, 10, true)]
+        [InlineData(new[] { 10 }, 9, false)]
+        [InlineData(new[] { 10 }, 11, false)]
+        [InlineData(new[] { 10, 20, 30, 40, 50 }, 5, false)]
+        [InlineData(new[] { 10, 20, 30, 40, 50 }, 60, false)]
+        [InlineData(new[] { 10, 20, 30, 40, 50 }, 25, false)]
+        public void FindHash_KeepsToTheTableBounds(int[] rows, int probe, bool found)
+        {
+            setupArrayTest(rows.Select(Row).ToList());
+
+            Assert.Equal(found, findHash(Row(probe)));
+        }
+
+        [Fact]
+        public void CheckData_NullThrows()
+        {
+            Assert.Throws<ArgumentNullException>(() => CheckData(null));
+        }
+
+        private static byte[] Row(int last)
+        {
+            var row = new byte[32];
+            row[31] = (byte)last;
+            return row;
+        }
     }
 }
