@@ -130,11 +130,11 @@ namespace CRS_HashValidation
         public static bool CheckData(String oldQRCodeData)
         {
             Byte[] hash = null;
-            using (SHA256 scalc = SHA256.Create())
+            using (SHA256 sha256 = SHA256.Create())
             {
                 // UTF-8 is part of the rule: the same text in another encoding hashes differently
                 // and will not match.
-                hash = scalc.ComputeHash(Encoding.UTF8.GetBytes(oldQRCodeData));
+                hash = sha256.ComputeHash(Encoding.UTF8.GetBytes(oldQRCodeData));
             }
 
             return findHash(hash);
