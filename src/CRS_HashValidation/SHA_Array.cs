@@ -181,10 +181,10 @@ namespace CRS_HashValidation
             // The old table is dropped here, so the shared table is in its new state for all
             // callers from this point on.
             SHA_Array.HashArray = new Byte[collectHashes.Count, 32];
-            int iItr = 0;
-            foreach (var hashString in collectHashes)
+            int index = 0;
+            foreach (var hash in collectHashes)
             {
-                putVal(hashString, iItr++);
+                putVal(hash, index++);
             }
         }
 
