@@ -284,7 +284,7 @@ namespace CRS_HashValidation
             // difference, then the condition stops at the first nonzero one or after byte 31.
             // Bytes widen to int before subtracting, so 10 − 200 gives −190 and sorts low, with no
             // wraparound.
-            for (var item = 0; item < 32 && val == 0; val = val1[item] - val2[item], item++)
+            for (var index = 0; index < 32 && val == 0; val = val1[index] - val2[index], index++)
             {
                 ;
             }
